@@ -7,13 +7,11 @@ using System.Resources;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.XtraNavBar;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using Chinese;
-using DAL;
 
 namespace JalvaTia
 {
@@ -616,7 +614,7 @@ namespace JalvaTia
 
         private void CapabilityDataCal()
         {
-            List<CytefenCapability> lst = Utils.Clone(lstCytefenCapability);
+            List<CytefenCapability> lst = Utils.Clone<List<CytefenCapability>>(lstCytefenCapability);
 
             string strMainParam = GetMainParam();
 

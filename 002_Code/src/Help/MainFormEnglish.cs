@@ -5,16 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Chinese;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.XtraVerticalGrid.Rows;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraBars;
-using DevExpress.Data;
 namespace JalvaTia
 {
     /// <summary>

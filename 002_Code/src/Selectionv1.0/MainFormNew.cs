@@ -9,12 +9,9 @@ using System.Collections;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using System.IO;
-using DevExpress.XtraEditors.Popup;
-using DevExpress.XtraLayout.Customization.Controls;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
@@ -22,7 +19,6 @@ namespace JalvaTia
 {
     public partial class MainFormNew : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
         DalCodeClass dalCodeClass = new DalCodeClass();
         DalCytefenTechnicalParam dalCytefenTechnicalParam = new DalCytefenTechnicalParam();
         DalCodeInfo dalCodeInfo = new DalCodeInfo();
@@ -382,7 +378,7 @@ namespace JalvaTia
 
         void GetModel()
         {
-            List<CytefenCalculate> lstCytefenCalculate = new List<CytefenCalculate>();
+            List<CytefenCapability> lstCytefenCalculate = new List<CytefenCapability>();
             htModel.Clear();
             List<CodeInfo> lst = new List<CodeInfo>();
             if (!string.IsNullOrEmpty(CurProductUseRange) && !string.IsNullOrEmpty(CurMachineType)

@@ -8,7 +8,6 @@ using System.Reflection;
 
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraNavBar;
 using Chinese;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
@@ -260,7 +259,7 @@ namespace JalvaTia
 
         private void CapabilityDataCal()
         {
-            List<CytefenCapability> lstNew = Utils.Clone(lstCytefenCapability);
+            List<CytefenCapability> lstNew = Utils.Clone<List<CytefenCapability>>(lstCytefenCapability);
 
             string strMainParam = GetMainParam();
             string strMainParamCode = "";
