@@ -122,7 +122,7 @@ namespace JalvaTia
                 lblModel.Text = inParam.Model;
                 string  strDFName = inParam.Model;//文件
 
-                imagePath = AppDomain.CurrentDomain.BaseDirectory + "\\PDF\\" + inParam.Param3 + ".pdf"; //图片
+                imagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PDF", inParam.Param3 + ".pdf"); //图片
 
                 ShowChartLine();
                 

@@ -394,7 +394,7 @@ namespace JalvaTia
             {
                 this.lblModel.Text = row.Model;  
                 string imgName = row.Model;
-                filePath = AppDomain.CurrentDomain.BaseDirectory + @"\PDF\" + row.Param3 + "EN.pdf";
+                filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PDF", row.Param3 + "EN.pdf");
                 ShowChartLine();
                 this.lciRunRangeLabel.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 this.lciRunRangeImage.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;

@@ -92,6 +92,54 @@ namespace JalvaTia
             chartControl1.Titles[0].Text = Utils.IsImperialOrMetric ? title1.Replace("℉", "℃") : title1.Replace("℃", "℉");
             chartControl1.Titles[1].Text = Utils.IsImperialOrMetric ? title2.Replace("℉", "℃") : title2.Replace("℃", "℉");
         }
+
+        /// <summary>
+        /// 按当前公制/英制单位转换标题中的单位
+        /// </summary>
+        /// <param name="caption">标题</param>
+        /// <returns>转换后的标题</returns>
+        private string UnitTrans(string caption)
+        {
+            if (this.barBIUnit.Caption == "单位：英制")
+            {
+                if (caption.IndexOf("制冷量") >= 0 || caption.IndexOf("制热量") >= 0 || caption.IndexOf("放热") >= 0)
+                {
+                    caption = caption.Replace("(kW)", "(BTU/h)");
+                }
+                else if (caption.IndexOf("输入功率") >= 0)
+                {
+                    caption = caption.Replace("(kW)", "(W)");
+                }
+                else if (caption.IndexOf("COP") >= 0)
+                {
+                    caption = caption.Replace("COP(kW/kW)", "EER((BTU/h)/W)");
+                }
+                else if (caption.IndexOf("质量流量") >= 0)
+                {
+                    caption = caption.Replace("(kg/h)", "(lb/h)");
+                }
+            }
+            else if (this.barBIUnit.Caption == "单位：公制")
+            {
+                if (caption.IndexOf("制冷量") >= 0 || caption.IndexOf("制热量") >= 0 || caption.IndexOf("放热") >= 0)
+                {
+                    caption = caption.Replace("(BTU/h)", "(kW)");
+                }
+                else if (caption.IndexOf("输入功率") >= 0)
+                {
+                    caption = caption.Replace("(W)", "(kW)");
+                }
+                else if (caption.IndexOf("EER") >= 0)
+                {
+                    caption = caption.Replace("EER((BTU/h)/W)", "COP(kW/kW)");
+                }
+                else if (caption.IndexOf("质量流量") >= 0)
+                {
+                    caption = caption.Replace("(lb/h)", "(kg/h)");
+                }
+            }
+            return caption;
+        }
         #endregion
 
 
