@@ -592,6 +592,7 @@ namespace JalvaTia
             this.lciRunRangeImage.TextVisible = false;
             this.lblRunRangeImage.Location = new System.Drawing.Point(10, 10);
             this.lblRunRangeImage.Name = "lblRunRangeImage";
+            this.lblRunRangeImage.Size = new System.Drawing.Size(300, 20);
             this.lblRunRangeImage.Text = "No envelope for this model";
             this.lciRunRangeLabel.Control = this.lblRunRangeImage;
             this.lciRunRangeLabel.Name = "lciRunRangeLabel";
@@ -796,6 +797,7 @@ namespace JalvaTia
             this.lciPDF.TextVisible = false;
             this.lblImagePage.Location = new System.Drawing.Point(10, 10);
             this.lblImagePage.Name = "lblImagePage";
+            this.lblImagePage.Size = new System.Drawing.Size(300, 20);
             this.lblImagePage.Text = "No drawing for this model";
             this.lciImagePage.Control = this.lblImagePage;
             this.lciImagePage.Name = "lciImagePage";

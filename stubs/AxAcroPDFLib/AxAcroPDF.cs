@@ -1,5 +1,4 @@
 // Stand-in for Adobe's ActiveX PDF viewer (AxAcroPDFLib.AxAcroPDF): a plain control that shows which file it holds and at what zoom.
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -10,7 +9,7 @@ namespace AxAcroPDFLib
     /// <summary>
     /// PDF 查看控件替身：显示文件名与缩放比例
     /// </summary>
-    public class AxAcroPDF : Control, ISupportInitialize
+    public class AxAcroPDF : Control
     {
         string fileName;
         float zoom = 100;
@@ -42,8 +41,5 @@ namespace AxAcroPDFLib
             TextRenderer.DrawText(e.Graphics, text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
             ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Gray, ButtonBorderStyle.Solid);
         }
-
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
     }
 }

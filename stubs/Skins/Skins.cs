@@ -112,8 +112,6 @@ namespace DevExpress.LookAndFeel
             get { return defaultLookAndFeel; }
         }
 
-        public event EventHandler StyleChanged;
-
         public string SkinName
         {
             get { return skinName; }
@@ -126,7 +124,6 @@ namespace DevExpress.LookAndFeel
                     XtraEditors.XtraForm xf = form as XtraEditors.XtraForm;
                     if (xf != null) xf.ApplySkin();
                 }
-                if (StyleChanged != null) StyleChanged(this, EventArgs.Empty);
             }
         }
 

@@ -8,13 +8,7 @@ namespace DevExpress.Utils
     /// <summary>
     /// 图片集合（只保存设置）
     /// </summary>
-    public class ImageCollection : Component, ISupportInitialize
-    {
-        public ImageCollection() { }
-        public ImageCollection(IContainer container) { container.Add(this); }
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
-    }
+    public class ImageCollection : Component { }
 
     /// <summary>
     /// 显示/编辑格式
@@ -49,13 +43,6 @@ namespace DevExpress.Utils
         protected override void InsertItem(int index, T item)
         {
             base.InsertItem(index, item);
-            if (Added != null) Added(item);
-            if (Changed != null) Changed();
-        }
-
-        protected override void SetItem(int index, T item)
-        {
-            base.SetItem(index, item);
             if (Added != null) Added(item);
             if (Changed != null) Changed();
         }

@@ -7,12 +7,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemVisibility { Always, Never }
 
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+    public enum BarDockStyle { None, Top, Bottom }
 
-    [Flags]
-    public enum BarCanDockStyle { Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
+    public enum BarCanDockStyle { Top, Bottom }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -68,13 +67,8 @@ namespace DevExpress.XtraBars
             set
             {
                 visibility = value;
-                foreach (ToolStripItem link in links) link.Visible = IsVisible;
+                foreach (ToolStripItem link in links) link.Visible = value == BarItemVisibility.Always;
             }
-        }
-
-        bool IsVisible
-        {
-            get { return visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime; }
         }
 
         /// <summary>
@@ -99,7 +93,7 @@ namespace DevExpress.XtraBars
         {
             link.Text = caption;
             link.Enabled = enabled;
-            link.Visible = IsVisible;
+            link.Visible = visibility == BarItemVisibility.Always;
             links.Add(link);
             return link;
         }
@@ -188,19 +182,14 @@ namespace DevExpress.XtraBars
     /// </summary>
     public class BarDockControl : Control { }
 
-    public class BarAndDockingController : Component, ISupportInitialize
-    {
-        public BarAndDockingController() { }
-        public BarAndDockingController(IContainer container) { container.Add(this); }
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
-    }
+    public class BarAndDockingController : Component { }
 
     /// <summary>
     /// 栏管理器：EndInit 时把可见的栏放到窗体上（状态栏在底部，其余为顶部菜单栏）
     /// </summary>
     public class BarManager : Component, ISupportInitialize
     {
+        Control form;
         bool built;
 
         public BarManager()
@@ -219,7 +208,19 @@ namespace DevExpress.XtraBars
         public ItemList<Bar> Bars { get; private set; }
         public ItemList<BarDockControl> DockControls { get; private set; }
         public ItemList<BarItem> Items { get; private set; }
-        public Control Form { get; set; }
+        /// <summary>
+        /// 所在窗体；设计代码未调用 EndInit 时在窗体创建句柄时放置各栏
+        /// </summary>
+        public Control Form
+        {
+            get { return form; }
+            set
+            {
+                form = value;
+                if (form != null) form.HandleCreated += delegate { Build(); };
+            }
+        }
+
         public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
@@ -256,6 +257,7 @@ namespace DevExpress.XtraBars
                 bool status = bar == StatusBar || bar.DockStyle == BarDockStyle.Bottom;
                 ToolStrip strip = status ? (ToolStrip)new StatusStrip { SizingGrip = false } : new MenuStrip();
                 strip.Font = AppearanceObject.DefaultFont;
+                strip.RenderMode = ToolStripRenderMode.System;
                 strip.Dock = status ? DockStyle.Bottom : DockStyle.Top;
                 foreach (LinkPersistInfo info in bar.LinksPersistInfo) strip.Items.Add(info.Item.CreateLink(status));
                 BarDockControl dock = status ? bottom : top;

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// 编辑器基类：EditValue 与 EditValueChanged（值变化时才触发）
     /// </summary>
-    public class BaseEdit : Control, ISupportInitialize
+    public class BaseEdit : Control
     {
         internal object editValue;
         RepositoryItem properties;
@@ -75,13 +75,6 @@ namespace DevExpress.XtraEditors
         {
             if (EditValueChanged != null && !Properties.Initializing) EditValueChanged(this, EventArgs.Empty);
         }
-
-        void ISupportInitialize.BeginInit() { }
-
-        void ISupportInitialize.EndInit()
-        {
-            OnPropertiesChanged();
-        }
     }
 
     /// <summary>
@@ -137,7 +130,12 @@ namespace DevExpress.XtraEditors
         internal virtual void OnInnerTextChanged()
         {
             SetEditValue(Inner.Text, false);
-            OnTextChanged(EventArgs.Empty);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnPropertiesChanged();
         }
 
         internal override void OnPropertiesChanged()
@@ -155,7 +153,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// 数字编辑器：decimal Value，未设 MinValue/MaxValue 时不限范围，带上下按钮
+    /// 数字编辑器：decimal Value，不限范围，带上下按钮（步长 1）
     /// </summary>
     public class SpinEdit : TextEdit
     {
@@ -200,8 +198,6 @@ namespace DevExpress.XtraEditors
                     && !decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out d)) return;
             }
             else d = Convert.ToDecimal(value);
-            RepositoryItemSpinEdit p = Properties;
-            if (p.MinValue != p.MaxValue) d = Math.Min(Math.Max(d, p.MinValue), p.MaxValue);
             base.SetEditValue(d, show);
         }
 
@@ -220,7 +216,7 @@ namespace DevExpress.XtraEditors
 
         void Spin(int direction)
         {
-            if (!Properties.ReadOnly) Value += direction * Properties.Increment;
+            if (!Properties.ReadOnly) Value += direction;
         }
 
         /// <summary>
@@ -253,7 +249,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// 下拉框：Properties.Items；设置 SelectedIndex/SelectedItem/Text 选中对应项并触发 SelectedIndexChanged
+    /// 下拉框：Properties.Items；设置 SelectedIndex/SelectedItem/Text 选中对应项并触发 SelectedIndexChanged；只读时界面上的选择被还原
     /// </summary>
     public class ComboBoxEdit : TextEdit
     {
@@ -306,7 +302,9 @@ namespace DevExpress.XtraEditors
             ComboBox combo = new ComboBox();
             combo.SelectedIndexChanged += delegate
             {
-                if (!syncing && combo.SelectedIndex >= 0) SelectedIndex = combo.SelectedIndex;
+                if (syncing) return;
+                if (Properties.ReadOnly) ShowEditValue();
+                else if (combo.SelectedIndex >= 0) SelectedIndex = combo.SelectedIndex;
             };
             return combo;
         }
@@ -345,18 +343,22 @@ namespace DevExpress.XtraEditors
         internal override void OnInnerTextChanged()
         {
             if (Combo.DropDownStyle != ComboBoxStyle.DropDown) return;
+            if (Properties.ReadOnly)
+            {
+                ShowEditValue();
+                return;
+            }
             int i = IndexOfText(Combo.Text);
             Select(i, i < 0 ? Combo.Text : Properties.Items[i], false);
         }
 
         /// <summary>
-        /// 同步下拉项、只读与输入方式；清空下拉项时选择与值一并清空（不触发事件）
+        /// 同步下拉项与输入方式；清空下拉项时选择与值一并清空（不触发事件）
         /// </summary>
         internal override void OnPropertiesChanged()
         {
             syncing = true;
             Combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            Combo.Enabled = !Properties.ReadOnly;
             Combo.Items.Clear();
             foreach (object item in Properties.Items) Combo.Items.Add(item);
             syncing = false;
@@ -399,13 +401,6 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return Convert.ToString(editValue); }
-            set
-            {
-                for (int i = 0; i < Properties.Items.Count; i++)
-                {
-                    if (Convert.ToString(Properties.Items[i].Value) == value) Select(i);
-                }
-            }
         }
 
         internal override RepositoryItem CreateProperties()
@@ -498,9 +493,7 @@ namespace DevExpress.XtraEditors
 
         public TrackBarControl()
         {
-            Padding = new Padding(2);
             bar.AutoSize = false;
-            bar.Dock = DockStyle.Fill;
             bar.TickStyle = TickStyle.BottomRight;
             bar.ValueChanged += delegate { if (!syncing) Value = bar.Value; };
             bar.Scroll += delegate { ShowValueToolTip(); };
@@ -568,7 +561,16 @@ namespace DevExpress.XtraEditors
             if (BeforeShowValueToolTip != null) BeforeShowValueToolTip(this, new TrackBarValueToolTipEventArgs(args));
             int range = Math.Max(1, Properties.Maximum - Properties.Minimum);
             int x = 12 + (Width - 24) * (Value - Properties.Minimum) / range;
-            tip.Show(args.ToolTip, this, x, Height, 1500);
+            tip.Show(args.ToolTip, this, x, Height, 3000);
+        }
+
+        /// <summary>
+        /// 滑块四周留 2 像素画边框
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            bar.SetBounds(2, 2, Math.Max(0, Width - 4), Math.Max(0, Height - 4));
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -669,17 +671,7 @@ namespace DevExpress.XtraEditors.Repository
         public ItemList<object> Items { get; private set; }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
-    {
-        public RepositoryItemSpinEdit()
-        {
-            Increment = 1m;
-        }
-
-        public decimal MinValue { get; set; }
-        public decimal MaxValue { get; set; }
-        public decimal Increment { get; set; }
-    }
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit { }
 
     public class RepositoryItemRadioGroup : RepositoryItem
     {
@@ -715,7 +707,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Ellipsis, Combo }
 
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum TextEditStyles { Standard, DisableTextEditor }
 
     /// <summary>
     /// 编辑器按钮（只保存设置）

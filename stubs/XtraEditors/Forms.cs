@@ -171,31 +171,13 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// 标签：外观（字体、颜色、对齐）在创建时应用
+    /// 标签
     /// </summary>
     public class LabelControl : Label
     {
         public LabelControl()
         {
             Font = AppearanceObject.DefaultFont;
-            Appearance = new AppearanceObject();
-        }
-
-        public AppearanceObject Appearance { get; private set; }
-        public object StyleController { get; set; }
-
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            AppearanceOptions o = Appearance.Options;
-            if (o.UseFont && Appearance.Font != null) Font = Appearance.Font;
-            if (o.UseForeColor) ForeColor = Appearance.ForeColor;
-            if (o.UseBackColor) BackColor = Appearance.BackColor;
-            if (o.UseTextOptions)
-            {
-                HorzAlignment h = Appearance.TextOptions.HAlignment;
-                TextAlign = h == HorzAlignment.Center ? ContentAlignment.MiddleCenter : h == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
-            }
-            base.OnHandleCreated(e);
         }
     }
 

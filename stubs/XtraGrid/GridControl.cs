@@ -18,7 +18,7 @@ namespace DevExpress.XtraGrid
     /// </summary>
     public class GridControl : Control, ISupportInitialize
     {
-        readonly DataGridView grid = new DataGridView();
+        readonly InnerGrid grid = new InnerGrid();
         object dataSource;
         BaseView mainView;
         bool filling;
@@ -40,6 +40,7 @@ namespace DevExpress.XtraGrid
             grid.CellMouseClick += grid_CellMouseClick;
             grid.CellValueChanged += grid_CellValueChanged;
             grid.CellFormatting += grid_CellFormatting;
+            grid.Reset = ShowFocus;
             Controls.Add(grid);
         }
 
@@ -108,6 +109,11 @@ namespace DevExpress.XtraGrid
                     col.HeaderText = c.Caption;
                     col.FillWeight = Math.Max(1, c.Width);
                     col.MinimumWidth = Math.Max(2, c.MinWidth);
+                    if (c.MaxWidth > 0)
+                    {
+                        col.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                        col.Width = Math.Max(col.MinimumWidth, Math.Min(c.Width, c.MaxWidth));
+                    }
                     col.Frozen = c.Fixed == FixedStyle.Left;
                     col.SortMode = DataGridViewColumnSortMode.NotSortable;
                     col.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
@@ -190,7 +196,7 @@ namespace DevExpress.XtraGrid
 
         void grid_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (filling || syncing || View == null || grid.CurrentCell == null) return;
+            if (filling || syncing || grid.Resetting || View == null || grid.CurrentCell == null) return;
             syncing = true;
             View.focusedRow = grid.CurrentCell.RowIndex;
             View.focusedColumn = (GridColumn)grid.Columns[grid.CurrentCell.ColumnIndex].Tag;
@@ -245,6 +251,31 @@ namespace DevExpress.XtraGrid
         }
 
         #endregion
+
+        /// <summary>
+        /// mono 的 DataGridView 在创建句柄、绑定上下文改变时把当前单元格移到首格：忽略这次移动并恢复焦点
+        /// </summary>
+        class InnerGrid : DataGridView
+        {
+            internal bool Resetting;
+            internal Action Reset;
+
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                Resetting = true;
+                base.OnHandleCreated(e);
+                Resetting = false;
+                Reset();
+            }
+
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                Resetting = true;
+                base.OnBindingContextChanged(e);
+                Resetting = false;
+                Reset();
+            }
+        }
 
         #region ISupportInitialize
 

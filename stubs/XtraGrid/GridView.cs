@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraGrid views (Views.Base.BaseView, Views.Grid.GridView, RowClickEventArgs) and their options.
-using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -9,7 +9,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never }
 
     /// <summary>
     /// 边距（左、右、上、下）
@@ -33,7 +33,7 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     /// <summary>
     /// 布局项基类：Text、TextVisible、Visibility 改变时刷新所属 LayoutControl
@@ -77,7 +77,7 @@ namespace DevExpress.XtraLayout
 
         internal bool IsVisible
         {
-            get { return visibility == LayoutVisibility.Always || visibility == LayoutVisibility.OnlyInRuntime; }
+            get { return visibility == LayoutVisibility.Always; }
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraTab: XtraTabControl and XtraTabPage on the WinForms TabControl.
-using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -8,7 +7,7 @@ namespace DevExpress.XtraTab
     /// <summary>
     /// 选项卡控件
     /// </summary>
-    public class XtraTabControl : TabControl, ISupportInitialize
+    public class XtraTabControl : TabControl
     {
         public XtraTabControl()
         {
@@ -20,9 +19,6 @@ namespace DevExpress.XtraTab
             get { return SelectedTab as XtraTabPage; }
             set { SelectedTab = value; }
         }
-
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
     }
 
     public class XtraTabPage : TabPage { }

@@ -211,7 +211,7 @@ namespace JalvaTia
         /// </summary>
         protected virtual void Add()
         {
-            MainBindingSource.AddNew();
+            MainBindingSource.Position = MainBindingSource.IndexOf(MainBindingSource.AddNew());
             MainBindingSource.ResetCurrentItem();
             SetBarManagerState(false);
             BISave.Enabled = true;
@@ -255,7 +255,7 @@ namespace JalvaTia
         protected virtual void CopyAdd()
         {
             Chinese.Entity entity = MainBindingSource.Current as Chinese.Entity;
-            MainBindingSource.AddNew();
+            MainBindingSource.Position = MainBindingSource.IndexOf(MainBindingSource.AddNew());
             MainBindingSource.ResetCurrentItem();
             SetEntityToControl(entity, MainCtrls);
             SetBarManagerState(false);

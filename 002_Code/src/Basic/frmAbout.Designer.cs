@@ -79,7 +79,7 @@ namespace JalvaTia
             this.MinimizeBox = false;
             this.Name = "frmAbout";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "关于";
         }
 

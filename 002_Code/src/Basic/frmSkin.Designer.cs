@@ -83,7 +83,7 @@ namespace JalvaTia
             this.MinimizeBox = false;
             this.Name = "frmSkin";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "皮肤设置";
         }
 

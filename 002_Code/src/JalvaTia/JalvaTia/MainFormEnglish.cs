@@ -348,7 +348,7 @@ namespace JalvaTia
                     }
                     else if (ci.CodeName.IndexOf("质量流量") >= 0)
                     {
-                        ci.CodeName = ci.CodeName.Replace("质量流量", "Mass Flow");
+                        ci.CodeName = ci.CodeName.Replace("质量流量", "Mass Flow Rate");
                     }
                     else if (ci.CodeName.IndexOf("电流") >= 0)
                     {
