@@ -294,7 +294,7 @@ public class MainFormNewTests : IDisposable
     }
 
     [Fact]
-    public void ExitAsksForConfirmationAndAboutShowsTheCompany()
+    public void ExitAsksForConfirmationAboutAndSkinDialogsOpen()
     {
         string box = AnswerDialog(() => Get<BarItem>("bbiExist").PerformClick(), DialogResult.Cancel);
 
@@ -305,5 +305,9 @@ public class MainFormNewTests : IDisposable
         string about = AnswerDialog(() => Get<BarItem>("bbiAbout").PerformClick(), DialogResult.OK);
 
         Assert.Contains("示例压缩机制造厂", about);
+
+        string skin = AnswerDialog(() => Get<BarItem>("barButtonItem1").PerformClick(), DialogResult.Cancel);
+
+        Assert.Contains(DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName, skin);
     }
 }

@@ -96,6 +96,7 @@ public class MaintenanceTests
         using (MessageBoxAnswerer answerer = new MessageBoxAnswerer())
         {
             Click(form, "新增");
+            Assert.Equal("", Ctrl<TextEdit>(form, "txtClassCode").Text);
             Ctrl<TextEdit>(form, "txtClassCode").Text = "Refrigerant2";
             Ctrl<TextEdit>(form, "txtClassName").Text = "制冷剂2";
             Click(form, "保存");

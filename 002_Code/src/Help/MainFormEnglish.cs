@@ -331,7 +331,7 @@ namespace JalvaTia
                 }
                 else if (caption.IndexOf("Heat Rejection") >= 0)
                 {
-                    caption = caption.Replace("(kW)", "(BTU/H)");
+                    caption = caption.Replace("(kW)", "(BTU/h)");
                 }
             }
             else if (barBIUnit.Caption == "Units：S.I.")
@@ -355,7 +355,7 @@ namespace JalvaTia
                 }
                 else if (caption.IndexOf("Heat Rejection") >= 0)
                 {
-                    caption = caption.Replace("(BTU/H)", "(kW)");
+                    caption = caption.Replace("(BTU/h)", "(kW)");
                 }
             }
             return caption;

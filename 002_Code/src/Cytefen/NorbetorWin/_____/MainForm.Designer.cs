@@ -938,15 +938,15 @@ namespace JalvaTia
             this.gcModel.Controls.Add(this.lblModel);
             this.gcModel.Location = new System.Drawing.Point(325, 5);
             this.gcModel.Name = "gcModel";
-            this.gcModel.Size = new System.Drawing.Size(870, 45);
+            this.gcModel.Size = new System.Drawing.Size(870, 48);
             this.gcModel.TabIndex = 3;
             this.gcModel.Text = "当前型号";
             // 
             // lblModel
             // 
-            this.lblModel.Location = new System.Drawing.Point(10, 25);
+            this.lblModel.Location = new System.Drawing.Point(8, 23);
             this.lblModel.Name = "lblModel";
-            this.lblModel.Size = new System.Drawing.Size(400, 16);
+            this.lblModel.Size = new System.Drawing.Size(600, 22);
             this.lblModel.TabIndex = 0;
             // 
             // tabMain
@@ -1012,7 +1012,7 @@ namespace JalvaTia
             // 
             this.lblRunRangeImage.Location = new System.Drawing.Point(10, 10);
             this.lblRunRangeImage.Name = "lblRunRangeImage";
-            this.lblRunRangeImage.Size = new System.Drawing.Size(300, 16);
+            this.lblRunRangeImage.Size = new System.Drawing.Size(300, 24);
             this.lblRunRangeImage.TabIndex = 1;
             this.lblRunRangeImage.Text = "没有相应的型号，无运行范围图";
             // 
@@ -1392,7 +1392,7 @@ namespace JalvaTia
             // 
             this.lblImagePage.Location = new System.Drawing.Point(10, 10);
             this.lblImagePage.Name = "lblImagePage";
-            this.lblImagePage.Size = new System.Drawing.Size(300, 16);
+            this.lblImagePage.Size = new System.Drawing.Size(300, 24);
             this.lblImagePage.TabIndex = 1;
             this.lblImagePage.Text = "没有相应的图纸";
             // 
