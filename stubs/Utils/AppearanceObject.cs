@@ -45,7 +45,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
-        public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
     }
 
