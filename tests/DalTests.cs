@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using Chinese;
 using JalvaTia;
 using Xunit;
@@ -95,6 +96,35 @@ public class DalTests
 
         Assert.True(dal.Delete(p.Id).Continue);
         Assert.Equal(0, dal.GetCount(" and e.Id = '" + p.Id + "'"));
+    }
+
+    /// <summary>
+    /// 批量新增、批量修改：每条记录有自己的 Id、创建时间和版本
+    /// </summary>
+    [Fact]
+    public void BulkInsertAndUpdateKeepEachRow()
+    {
+        List<CodeClass> lst = new List<CodeClass> { new CodeClass { ClassCode = "T1", ClassName = "测试1" }, new CodeClass { ClassCode = "T2", ClassName = "测试2" } };
+        List<string> sqls = new List<string>();
+        List<List<SQLiteParameter>> prms = new List<List<SQLiteParameter>>();
+        DalUtils.SetInsert(lst, sqls, prms);
+        Assert.True(DataCF.ExecuteNonQuery(sqls, prms).Continue);
+
+        lst[0].ClassName = "修改1";
+        lst[1].ClassName = "修改2";
+        sqls.Clear();
+        prms.Clear();
+        DalUtils.SetUpdate(lst, sqls, prms, null);
+        Assert.True(DataCF.ExecuteNonQuery(sqls, prms).Continue);
+
+        List<CodeClass> all = new DalCodeClass().GetAll();
+        foreach (CodeClass c in lst)
+        {
+            CodeClass saved = all.Find(x => x.Id == c.Id);
+            Assert.Equal(c.ClassName, saved.ClassName);
+            Assert.Equal(1, saved.DataVersion);
+            Assert.NotNull(saved.CreatedDate);
+        }
     }
 
     [Fact]

@@ -508,10 +508,9 @@ namespace Chinese
             List<string> lst = new List<string>();
             if (objs != null && objs.Count > 0)
             {
-                string sql = GetInsertSql((Entity)objs[0]);
                 for (int i = 0; i < objs.Count; i++)
                 {
-                    lst.Add(sql);
+                    lst.Add(GetInsertSql((Entity)objs[i]));
                 }
             }
             return lst;
@@ -525,7 +524,6 @@ namespace Chinese
         {
             List<string> sqls = new List<string>();
 
-            string sql = GetUpdateSql((Entity)lst[0], where);
             for (int i = 0; i < lst.Count; i++)
             {
                 Entity obj = (Entity)lst[i];
@@ -542,7 +540,7 @@ namespace Chinese
                 {
                     obj.CreatedDate = DateTime.Now;
                 }
-                sqls.Add(sql);
+                sqls.Add(GetUpdateSql(obj, where));
             }
 
             return sqls;
