@@ -84,6 +84,26 @@ public class MainFormEnglishTests
     }
 
     /// <summary>
+    /// 按需求能力选型：型号列表为空（Refrigeration MT、R134a 没有型号）时不出错
+    /// </summary>
+    [Fact]
+    public void RequiredCapacityWithNoMatchingModel()
+    {
+        MainFormEnglish en = new MainFormEnglish();
+        try
+        {
+            Get<ComboBoxEdit>(en, "cbeMachineType").Text = "R134a";
+            Get<SpinEdit>(en, "seRequire").Value = 5;
+
+            Assert.Null(Get<BindingSource>(en, "bsCytefenTechnicalParam").Current);
+        }
+        finally
+        {
+            en.Dispose();
+        }
+    }
+
+    /// <summary>
     /// 默认选择的结果：与中文窗体相同的数值，显示在英文标题下
     /// </summary>
     [Fact]

@@ -180,6 +180,13 @@ public class MainFormNewTests : IDisposable
         Assert.Equal("运行范围图", Get<ChartControl>("chartControl1").Titles[2].Text);
         Assert.Equal(ExpectedCapacity(Model, -6.67, 45), Result.Capability3);
         Assert.True(vGrid.Rows[3].Visible);
+
+        // 范围图斜边 (-20,45)-(-10,55) 上的点在范围内
+        Get<SpinEdit>("seCalculate1").Value = -15;
+        Get<SpinEdit>("seCalculate4").Value = 50;
+
+        Assert.Equal("运行范围图", Get<ChartControl>("chartControl1").Titles[2].Text);
+        Assert.Equal(ExpectedCapacity(Model, -15, 50), Result.Capability3);
     }
 
     [Fact]
@@ -226,6 +233,12 @@ public class MainFormNewTests : IDisposable
         Get<SpinEdit>("seRequire").Value = (decimal)Utils.doubleParse(row50.Capability3) + 0.3m;
 
         Assert.Equal("JMS-50E-TF", Model.Model);
+
+        // 中温冷藏 R134a 没有型号：型号列表为空
+        Get<ComboBoxEdit>("cbeMachineType").Text = "R134a";
+        Get<SpinEdit>("seRequire").Value = 5;
+
+        Assert.Null(Model);
     }
 
     [Fact]

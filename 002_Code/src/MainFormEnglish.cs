@@ -253,7 +253,10 @@ namespace JalvaTia
                 }
 
                 List<CytefenTechnicalParam> lstCytefenTechnicalParam = new List<CytefenTechnicalParam>();
-                lstCytefenTechnicalParam.Add((CytefenTechnicalParam)htModel[strModel]);
+                if (strModel != null)
+                {
+                    lstCytefenTechnicalParam.Add((CytefenTechnicalParam)htModel[strModel]);
+                }
                 bsCytefenTechnicalParamDataBind(lstCytefenTechnicalParam);
             }
         }

@@ -561,7 +561,7 @@ namespace JalvaTia
                                 return true;
                             }
                         }
-                        else if (y == arrtemp[2])
+                        else
                         {
                             if ((arrtemp[0] <= x && x <= arrtemp[1]) || (arrtemp[1] <= x && x <= arrtemp[0]))
                             {

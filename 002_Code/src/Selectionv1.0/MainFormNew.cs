@@ -517,7 +517,10 @@ namespace JalvaTia
                 List<CytefenTechnicalParam> lstCytefenTechnicalParam = new List<CytefenTechnicalParam>();
                 
                
-                lstCytefenTechnicalParam.Add((CytefenTechnicalParam)htModel[targerKey]);
+                if (targerKey != null)
+                {
+                    lstCytefenTechnicalParam.Add((CytefenTechnicalParam)htModel[targerKey]);
+                }
 
                 bsCytefenTechnicalParamDataBind(lstCytefenTechnicalParam);
             }

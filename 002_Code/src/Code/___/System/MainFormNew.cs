@@ -92,7 +92,7 @@ namespace JalvaTia
                 Capacity21.Capability2 = model.Model + model.Param123;
                 Capacity21.Model = model.Model;
 
-                if (chartControl1 != null && chartControl1.Titles != null && chartControl1.Titles.Count > 1 && chartControl1.Titles[2].Text == "工况超界")
+                if (chartControl1 != null && chartControl1.Titles != null && chartControl1.Titles.Count > 2 && chartControl1.Titles[2].Text == "工况超界")
                 {
                     Capacity21.Capability10 = "工况超界";
                 }
