@@ -45,11 +45,9 @@ namespace Chinese
                 }
 
                   
-                string nsql2 = "select * from (";  
-                nsql2 += "select row_number()over(order by " + orderBy + ") as rownum";  
-                string nsql1 = nsql2; 
-                nsql2 = nsql1 + ",e.* from " + en.TableName + " e where 1=1 " + where;
-                string sql = nsql2; 
+                string sql = "select * from (";
+                sql += "select row_number()over(order by " + orderBy + ") as rownum";
+                sql += ",e.* from " + en.TableName + " e where 1=1 " + where;
                 sql += ") e where e.rownum>" + pageTmp * pageSize + " and e.rownum<=" + (pageTmp * pageSize + pageSize) ;
                 List<SQLiteParameter> lp = new List<SQLiteParameter>();
                 foreach(SQLiteParameter p in prms)

@@ -157,7 +157,6 @@ namespace JalvaTia
             }
             BIAdd.Enabled = true;
             SetControlReadOnly(true);
-            Chinese.Entity entity = new Chinese.Entity();
             if (MainBindingSource != null && MainBindingSource.Count > 0)
             {
                 if (BICopyAdd != null)
@@ -166,7 +165,6 @@ namespace JalvaTia
                 }
                 BIEdit.Enabled = true;
                 BIDelete.Enabled = true;
-                entity = MainBindingSource.Current as Chinese.Entity;
             }
         }
 
@@ -207,7 +205,7 @@ namespace JalvaTia
         }
 
         /// <summary>
-        /// 38.新增
+        /// 新增
         /// </summary>
         protected virtual void Add()
         {
@@ -221,7 +219,7 @@ namespace JalvaTia
         }
 
         /// <summary>
-        /// 34.BindingSource的CurrentChanged事件
+        /// BindingSource的CurrentChanged事件
         /// </summary>
         protected virtual void MainBindingSource_CurrentChanged(object sender, EventArgs e)
         {
@@ -229,7 +227,7 @@ namespace JalvaTia
         }
 
         /// <summary>
-        /// 39.编辑
+        /// 编辑
         /// </summary>
         protected virtual void Edit()
         {
@@ -243,14 +241,14 @@ namespace JalvaTia
         }
 
         /// <summary>
-        /// 40.删除
+        /// 删除
         /// </summary>
         protected virtual void Delete()
         {
         }
 
         /// <summary>
-        /// 41.复制新增
+        /// 复制新增
         /// </summary>
         protected virtual void CopyAdd()
         {
@@ -273,7 +271,7 @@ namespace JalvaTia
         }
 
         /// <summary>
-        /// 42.保存
+        /// 保存
         /// </summary>
         protected virtual void Save()
         {
@@ -281,7 +279,7 @@ namespace JalvaTia
         }
 
         /// <summary>
-        /// 43.取消
+        /// 取消
         /// </summary>
         protected virtual void Cancel()
         {
