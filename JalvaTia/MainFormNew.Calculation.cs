@@ -87,14 +87,14 @@ namespace JalvaTia
             foreach (DictionaryEntry dic in htModel)
             {
                 CytefenTechnicalParam model = (CytefenTechnicalParam)dic.Value;
-                CytefenCapability Capacity21 = new CytefenCapability();
-                Capacity21.Capability1 = seCalculate1.Value + " / " + seCalculate4.Value + "℃";
-                Capacity21.Capability2 = model.Model + model.Param123;
-                Capacity21.Model = model.Model;
+                CytefenCapability capability = new CytefenCapability();
+                capability.Capability1 = seCalculate1.Value + " / " + seCalculate4.Value + "℃";
+                capability.Capability2 = model.Model + model.Param123;
+                capability.Model = model.Model;
 
                 if (chartControl1 != null && chartControl1.Titles != null && chartControl1.Titles.Count > 2 && chartControl1.Titles[2].Text == "工况超界")
                 {
-                    Capacity21.Capability10 = "工况超界";
+                    capability.Capability10 = "工况超界";
                 }
                 else
                 {
@@ -102,8 +102,8 @@ namespace JalvaTia
 
                     double dValue4 = Utils.GetCalculate(model.Param29, dT1, dT4, "02");
 
-                    Capacity21.Capability3 = dValue3.ToString();
-                    Capacity21.Capability4 = dValue4.ToString();
+                    capability.Capability3 = dValue3.ToString();
+                    capability.Capability4 = dValue4.ToString();
 
                     //第4列=第2÷第3，小数点保留2位
                     double dValue5 = 0;
@@ -112,18 +112,18 @@ namespace JalvaTia
                         dValue5 = Math.Round(dValue3 / dValue4, 2);
                     }
 
-                    Capacity21.Capability5 = dValue5.ToString();
-                    Capacity21.Capability6 = Utils.GetCalculate(model.Param30, dT1, dT4, "03").ToString();
-                    Capacity21.Capability7 = Utils.GetCalculate(model.Param31, dT1, dT4, "04").ToString();
+                    capability.Capability5 = dValue5.ToString();
+                    capability.Capability6 = Utils.GetCalculate(model.Param30, dT1, dT4, "03").ToString();
+                    capability.Capability7 = Utils.GetCalculate(model.Param31, dT1, dT4, "04").ToString();
                     if (model.ProductUseRange == "YW")
                     {
-                        Capacity21.Capability8 = (dValue3 - dValue4).ToString();
+                        capability.Capability8 = (dValue3 - dValue4).ToString();
                     }
                     else
-                        Capacity21.Capability8 = (dValue3 + dValue4).ToString();
+                        capability.Capability8 = (dValue3 + dValue4).ToString();
                 }
 
-                lstTmp.Add(Capacity21);
+                lstTmp.Add(capability);
             }
 
             bsList.DataSource = lstTmp;
@@ -142,8 +142,8 @@ namespace JalvaTia
             {
                 for (int i = 0; i < gvList.RowCount; i++)
                 {
-                    CytefenCapability aa = (CytefenCapability)gvList.GetRow(i);
-                    if (aa.Capability2 == cytefenTech.Model + cytefenTech.Param123)
+                    CytefenCapability capability = (CytefenCapability)gvList.GetRow(i);
+                    if (capability.Capability2 == cytefenTech.Model + cytefenTech.Param123)
                     {
                         gvList.FocusedRowHandle = i;
                         break;

@@ -584,7 +584,7 @@ namespace JalvaTia
         public static bool IsPtGraphicsPath(List<float[]> lstVals, float x, float y)
         {
             System.Drawing.Drawing2D.GraphicsPath gp = new System.Drawing.Drawing2D.GraphicsPath();
-            System.Drawing.Region area51 = new System.Drawing.Region();
+            System.Drawing.Region region = new System.Drawing.Region();
             gp.Reset();
             if (lstVals != null)
             {
@@ -595,10 +595,10 @@ namespace JalvaTia
                 }
                 gp.AddPolygon(pts);
 
-                area51.MakeEmpty();
-                area51.Union(gp);
+                region.MakeEmpty();
+                region.Union(gp);
             }
-            return area51.IsVisible(new System.Drawing.PointF(x, y));
+            return region.IsVisible(new System.Drawing.PointF(x, y));
         }
 
         /// <summary>
