@@ -24,9 +24,9 @@ namespace JalvaTia
         private bool CheckSupercriticalConditions()
         {
             var suctTemp = Utils.GetObjToDouble(seCalculate1.Value);
-            var top_cond = Utils.GetObjToDouble(seCalculate4.Value);
+            var disTemp = Utils.GetObjToDouble(seCalculate4.Value);
 
-            return CheckSupercriticalConditions(suctTemp, top_cond);
+            return CheckSupercriticalConditions(suctTemp, disTemp);
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace JalvaTia
         {
             if (e.RowHandle > -1)
             {
-                object obj = ((BaseView)gvList).GetRow(e.RowHandle);
+                object obj = gvList.GetRow(e.RowHandle);
                 if (obj != null)
                 {
                     cbeModel.Text = ((CytefenCapability)obj).Model;

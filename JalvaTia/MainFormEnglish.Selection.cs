@@ -333,10 +333,10 @@ namespace JalvaTia
                 GetModel();
 
                 List<decimal> lstTempVal = new List<decimal>();
-                lstTempVal.Add(Utils.GetObjToDecimal((object)seCalculate1.Value));
-                lstTempVal.Add(Utils.GetObjToDecimal((object)seCalculate3.Value));
-                lstTempVal.Add(Utils.GetObjToDecimal((object)seCalculate4.Value));
-                lstTempVal.Add(Utils.GetObjToDecimal((object)seCalculate5.Value));
+                lstTempVal.Add(Utils.GetObjToDecimal(seCalculate1.Value));
+                lstTempVal.Add(Utils.GetObjToDecimal(seCalculate3.Value));
+                lstTempVal.Add(Utils.GetObjToDecimal(seCalculate4.Value));
+                lstTempVal.Add(Utils.GetObjToDecimal(seCalculate5.Value));
                 Utils.GetCalcTrans(lstTempVal);
 
                 SetseCalculateValue(lstTempVal);
@@ -443,8 +443,8 @@ namespace JalvaTia
         {
             List<CytefenCapability> lst = new List<CytefenCapability>();
 
-            double dTc = Utils.GetObjToDouble(seCalculate1.Value);
-            double dTe = Utils.GetObjToDouble(seCalculate4.Value);
+            double dTe = Utils.GetObjToDouble(seCalculate1.Value);
+            double dTc = Utils.GetObjToDouble(seCalculate4.Value);
 
             foreach (DictionaryEntry obj in htModel)
             {
@@ -460,20 +460,20 @@ namespace JalvaTia
                 else
                 {
                     #region 能力计算
-                    double c3 = Utils.GetCalculateStandard(itp.Param28, dTc, dTe, itp, Utils.GetObjToDouble(seCalculate1.Value), Utils.GetObjToDouble(seCalculateK3.Value), Utils.GetObjToDouble(seCalculate5.Value));
-                    double c4 = Utils.GetCalculate(itp.Param29, dTc, dTe, "02");
+                    double c3 = Utils.GetCalculateStandard(itp.Param28, dTe, dTc, itp, Utils.GetObjToDouble(seCalculate1.Value), Utils.GetObjToDouble(seCalculateK3.Value), Utils.GetObjToDouble(seCalculate5.Value));
+                    double c4 = Utils.GetCalculate(itp.Param29, dTe, dTc, "02");
 
                     ic.Capability3 = c3.ToString();
                     ic.Capability4 = c4.ToString();
 
-                    double c5_1 = 0;
-                    if (c4 != 0) { c5_1 = Math.Round(c3 / c4, 2); }
-                    ic.Capability5 = c5_1.ToString();
+                    double c5 = 0;
+                    if (c4 != 0) { c5 = Math.Round(c3 / c4, 2); }
+                    ic.Capability5 = c5.ToString();
 
-                    double c6 = Utils.GetCalculate(itp.Param30, dTc, dTe, "03");
+                    double c6 = Utils.GetCalculate(itp.Param30, dTe, dTc, "03");
                     ic.Capability6 = c6.ToString();
 
-                    double c7 = Utils.GetCalculate(itp.Param31, dTc, dTe, "04");
+                    double c7 = Utils.GetCalculate(itp.Param31, dTe, dTc, "04");
                     ic.Capability7 = c7.ToString();
 
                     if (itp.ProductUseRange == "YW")

@@ -393,7 +393,6 @@ namespace JalvaTia
             if (row != null)
             {
                 this.lblModel.Text = row.Model;  
-                string imgName = row.Model;
                 filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PDF", row.Param3 + "EN.pdf");
                 ShowChartLine();
                 this.lciRunRangeLabel.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

@@ -120,7 +120,6 @@ namespace JalvaTia
             if (inParam  !=  null)
             {
                 lblModel.Text = inParam.Model;
-                string  strDFName = inParam.Model;//文件
 
                 imagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PDF", inParam.Param3 + ".pdf"); //图片
 
@@ -378,7 +377,6 @@ namespace JalvaTia
 
         void GetModel()
         {
-            List<CytefenCapability> lstCytefenCalculate = new List<CytefenCapability>();
             htModel.Clear();
             List<CodeInfo> lst = new List<CodeInfo>();
             if (!string.IsNullOrEmpty(CurProductUseRange) && !string.IsNullOrEmpty(CurMachineType)
@@ -492,8 +490,6 @@ namespace JalvaTia
         private void seRequire_EditValueChanged(object sender, EventArgs e)
         {
             List<CytefenCapability> allGvCapabilityList = bsList.DataSource as List<CytefenCapability>;
-            CytefenTechnicalParam inParam = bsCytefenTechnicalParam.Current as CytefenTechnicalParam;
-            List<CytefenCapability> lst = new List<CytefenCapability>();
             if (allGvCapabilityList != null)
             {
                 double dSe = Utils.GetObjToDouble(seRequire.Value);
