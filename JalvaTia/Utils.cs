@@ -583,22 +583,24 @@ namespace JalvaTia
         /// <returns></returns>
         public static bool IsPtGraphicsPath(List<float[]> lstVals, float x, float y)
         {
-            System.Drawing.Drawing2D.GraphicsPath gp = new System.Drawing.Drawing2D.GraphicsPath();
-            System.Drawing.Region region = new System.Drawing.Region();
-            gp.Reset();
-            if (lstVals != null)
+            using (System.Drawing.Drawing2D.GraphicsPath gp = new System.Drawing.Drawing2D.GraphicsPath())
+            using (System.Drawing.Region region = new System.Drawing.Region())
             {
-                System.Drawing.PointF[] pts = new System.Drawing.PointF[lstVals.Count];
-                for (int i = 0; i < lstVals.Count; i++)
+                gp.Reset();
+                if (lstVals != null)
                 {
-                    pts[i] = new System.Drawing.PointF(lstVals[i][0], lstVals[i][1]);
-                }
-                gp.AddPolygon(pts);
+                    System.Drawing.PointF[] pts = new System.Drawing.PointF[lstVals.Count];
+                    for (int i = 0; i < lstVals.Count; i++)
+                    {
+                        pts[i] = new System.Drawing.PointF(lstVals[i][0], lstVals[i][1]);
+                    }
+                    gp.AddPolygon(pts);
 
-                region.MakeEmpty();
-                region.Union(gp);
+                    region.MakeEmpty();
+                    region.Union(gp);
+                }
+                return region.IsVisible(new System.Drawing.PointF(x, y));
             }
-            return region.IsVisible(new System.Drawing.PointF(x, y));
         }
 
         /// <summary>
@@ -945,24 +947,26 @@ namespace JalvaTia
             {
                 int num = 0;
                 RegistryKey key = Registry.LocalMachine;
-                RegistryKey key2 = key.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall");
-                string[] subKeyNames = key2.GetSubKeyNames();
-                foreach (string keyName in subKeyNames)
+                using (RegistryKey key2 = key.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall"))
                 {
-                    num++;
-                    RegistryKey key3 = key2.OpenSubKey(keyName);
-                    if (key3.GetValue("DisplayName") != null)
+                    string[] subKeyNames = key2.GetSubKeyNames();
+                    foreach (string keyName in subKeyNames)
                     {
-                        string text = key3.GetValue("DisplayName").ToString();
-                        if (text.IndexOf(setupName) >= 0)
+                        num++;
+                        using (RegistryKey key3 = key2.OpenSubKey(keyName))
                         {
-                            isHave = true;
+                            if (key3.GetValue("DisplayName") != null)
+                            {
+                                string text = key3.GetValue("DisplayName").ToString();
+                                if (text.IndexOf(setupName) >= 0)
+                                {
+                                    isHave = true;
+                                }
+                                if (isHave) break;
+                            }
                         }
-                        key3.Close();
-                        if (isHave) break;
                     }
                 }
-                key2.Close();
                 key.Close();
             }
             catch (Exception ex)

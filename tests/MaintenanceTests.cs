@@ -262,6 +262,8 @@ public class MaintenanceTests
             Assert.Equal("220V/60Hz/3P", param123.Text);
             Ctrl<ComboBoxEdit>(form, "cbeParam4").SelectedItem = "1P";
             Assert.Equal("220V/60Hz/1P", param123.Text);
+            Ctrl<ComboBoxEdit>(form, "cbeParam4").SelectedIndex = -1;
+            Assert.Equal("220V/60Hz/", param123.Text);
         }
     }
 

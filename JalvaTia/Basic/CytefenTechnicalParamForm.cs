@@ -356,6 +356,8 @@ namespace JalvaTia
             CytefenTechnicalParam cytefenTechnicalParam = MainBindingSource.Current as CytefenTechnicalParam;
             if (cytefenTechnicalParam != null)
             {
+                cytefenTechnicalParam.Param4 = null;
+                cytefenTechnicalParam.Param4_cnName = null;
                 if (cbeParam4.SelectedIndex >= 0)
                 {
                     CodeInfo tmp = lstParam4[cbeParam4.SelectedIndex];
